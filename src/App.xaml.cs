@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ExpanderSample
+{
+    public partial class App : Application
+    {
+    }
+}
